@@ -14,6 +14,7 @@ namespace ReadHtml
             try
             {
                 string url = @"https://www.westlotto.com/wlinfo/WL_InfoService?gruppe=SpielplanToto&client=wlincl";
+                if (args.Length > 0) url = args[0];
                 // Load performs the request synchronously; network or HTTP failures surface here
                 // as exceptions and are printed by the catch below instead of ending the program.
                 var doc = web.Load(url);
